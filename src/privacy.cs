@@ -29,6 +29,7 @@ public class privacy : MonoBehaviour {
 	//-->Policy Close; Open Only First Time;
 	public void Agree(){
 		PlayerPrefs.SetInt ("Policy", 2);
+		priv_Policy.SetActive (false);
 	}
 
 	//-->Application Exit;
